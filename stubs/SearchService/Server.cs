@@ -59,6 +59,8 @@ namespace SearchService {
         XElement Call(XElement operation) {
             Func<string, string> text = name => (string)operation.Element(S + name);
             Func<string, string[]> list = name => operation.Element(S + name).Elements().Select(e => e.Value).ToArray();
+            Func<IEnumerable<XElement>> matches = () => Search(Domain(text("domain")), text("query"));
+            Func<IEnumerable<XElement>> page = () => matches().Skip((int)operation.Element(S + "start")).Take((int)operation.Element(S + "size"));
             switch (operation.Name.LocalName) {
                 case "listDomains":
                     return Strings(S + "arrayOfDomainNames", root.DescendantsAndSelf("domain").Select(Id));
@@ -73,13 +75,13 @@ namespace SearchService {
                 case "listAdditionalReferenceFields":
                     return Strings(S + "arrayOfFieldNames", Domain(text("domain")).Elements("referenceField").Select(Id));
                 case "getNumberOfResults":
-                    return new XElement(S + "numberOfResults", Search(Domain(text("domain")), text("query")).Count());
+                    return new XElement(S + "numberOfResults", matches().Count());
                 case "getAllResultsIds":
-                    return Strings(S + "arrayOfIds", Search(Domain(text("domain")), text("query")).Select(Id));
+                    return Strings(S + "arrayOfIds", matches().Select(Id));
                 case "getResultsIds":
-                    return Strings(S + "arrayOfIds", Page(operation, text).Select(Id));
+                    return Strings(S + "arrayOfIds", page().Select(Id));
                 case "getResults":
-                    return Table(S + "arrayOfEntryValues", Page(operation, text).Select(e => Values(e, list("fields"))));
+                    return Table(S + "arrayOfEntryValues", page().Select(e => Values(e, list("fields"))));
                 case "getFacets":
                     return Facets(Domain(text("domain")), text("query"));
                 case "getDetailledNumberOfResults":
@@ -134,10 +136,6 @@ namespace SearchService {
                 return leaf.Elements("field").Where(f => (bool)f.Attribute("searchable") && (colon < 0 || Id(f).ToLowerInvariant() == word.Substring(0, colon)))
                     .Any(f => ((string)entry.Attribute(Id(f)) ?? "").ToLowerInvariant().Split(' ').Contains(word.Substring(colon + 1)));
             })));
-        }
-
-        IEnumerable<XElement> Page(XElement operation, Func<string, string> text) {
-            return Search(Domain(text("domain")), text("query")).Skip((int)operation.Element(S + "start")).Take((int)operation.Element(S + "size"));
         }
 
         static IEnumerable<string> Values(XElement entry, IEnumerable<string> fields) {
